@@ -21,12 +21,12 @@ public class Loader : MonoBehaviour
     }
     IEnumerator Load()
     {
-        // Runs units+1 times, so units+1 objects are created and the bar ends at exactly 1. With
-        // units 4 it shows 0, 25, 50, 75 and 100%.
-        for (int i = 0; i <= units; i++)
+        // Runs units times, so units objects are created and the bar ends at exactly 1. With
+        // units 4 it shows 25, 50, 75 and 100%.
+        for (int i = 1; i <= units; i++)
         {
             Instantiate(obj);
-            // Float casts avoid integer division. If units is 0, this is 0/0 and gives NaN.
+            // Float casts avoid integer division.
             fillAmount = (float)i / (float)units;
             UpdateUI();
             // Waits one frame per object so the bar redraws between instantiations.

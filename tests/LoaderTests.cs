@@ -4,14 +4,16 @@ using Xunit;
 
 public class LoaderTests
 {
-    [Fact]
-    public void LoadCreatesObjectsFillsBarThenSaysDone()
+    [Theory]
+    [InlineData(4, 1f)]
+    [InlineData(0, 0f)]
+    public void LoadCreatesUnitsObjectsFillsBarThenSaysDone(int units, float fill)
     {
-        Loader loader = new Loader { obj = new GameObject(), imgFill = new Image(), txtFill = new Text(), units = 4 };
+        Loader loader = new Loader { obj = new GameObject(), imgFill = new Image(), txtFill = new Text(), units = units };
         int before = GameObject.scene.Count;
         loader.Play();
-        Assert.Equal(5, GameObject.scene.Count - before);
-        Assert.Equal(1f, loader.imgFill.fillAmount);
+        Assert.Equal(units, GameObject.scene.Count - before);
+        Assert.Equal(fill, loader.imgFill.fillAmount);
         Assert.Equal("Done", loader.txtFill.text);
     }
 }
