@@ -26,8 +26,8 @@ public class Loader : MonoBehaviour
         for (int i = 1; i <= units; i++)
         {
             Instantiate(obj);
-            // Float casts avoid integer division.
-            fillAmount = (float)i / (float)units;
+            // The float cast avoids integer division.
+            fillAmount = (float)i / units;
             UpdateUI();
             // Waits one frame per object so the bar redraws between instantiations.
             yield return null;
